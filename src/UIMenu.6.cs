@@ -5,7 +5,6 @@
 using System;
 using UnityEngine;
 
-[System.Serializable, FriendlyName("Untitled", ""), NodePath("Graphs")]
 public partial class UIMenu : uScriptLogic {
   // Unregister all event listening
   void UnregisterEventListeners () {

@@ -102,7 +102,7 @@ public class veldaNo_GizmosDrawCircle : uScriptLogic
                // position to cover all child parts, so it always includes that position.
                b = new Bounds(p0.transform.position, Vector3.zero);
 
-               Component[] children = p0.GetComponentsInChildren<Collider>();
+               UnityEngine.Component[] children = p0.GetComponentsInChildren<Collider>();
 
                foreach (Collider child in children)
                {
@@ -120,7 +120,7 @@ public class veldaNo_GizmosDrawCircle : uScriptLogic
             {
                b = new Bounds(p0.transform.position, Vector3.zero);
 
-               Component[] renderers = p0.GetComponentsInChildren<MeshFilter>();
+               UnityEngine.Component[] renderers = p0.GetComponentsInChildren<MeshFilter>();
 
                foreach (MeshFilter child in renderers)
                {

@@ -87,7 +87,7 @@ public class veldaNo_GizmosDrawCube : uScriptLogic
                // pivot, not only the child parts.
                b = new Bounds(p0.transform.position, Vector3.zero);
 
-               Component[] children = p0.GetComponentsInChildren<Collider>();
+               UnityEngine.Component[] children = p0.GetComponentsInChildren<Collider>();
 
                foreach (Collider child in children)
                {
@@ -105,7 +105,7 @@ public class veldaNo_GizmosDrawCube : uScriptLogic
             {
                b = new Bounds(p0.transform.position, Vector3.zero);
 
-               Component[] renderers = p0.GetComponentsInChildren<MeshFilter>();
+               UnityEngine.Component[] renderers = p0.GetComponentsInChildren<MeshFilter>();
 
                foreach (MeshFilter child in renderers)
                {

@@ -88,7 +88,7 @@ public class veldaNo_GizmosDrawSphere : uScriptLogic
                // includes the pivot.
                b = new Bounds(p0.transform.position, Vector3.zero);
 
-               Component[] children = p0.GetComponentsInChildren<Collider>();
+               UnityEngine.Component[] children = p0.GetComponentsInChildren<Collider>();
 
                foreach (Collider child in children)
                {
@@ -106,7 +106,7 @@ public class veldaNo_GizmosDrawSphere : uScriptLogic
             {
                b = new Bounds(p0.transform.position, Vector3.zero);
 
-               Component[] renderers = p0.GetComponentsInChildren<MeshFilter>();
+               UnityEngine.Component[] renderers = p0.GetComponentsInChildren<MeshFilter>();
 
                foreach (MeshFilter child in renderers)
                {

@@ -73,7 +73,7 @@ public class veldaNo_IsVisibleFromCamera : uScriptLogic
 
             // Only children that have a MeshFilter are gathered, and each one must also carry a
             // Renderer, or the next line throws.
-            Component[] renderers = target.GetComponentsInChildren<MeshFilter>();
+            UnityEngine.Component[] renderers = target.GetComponentsInChildren<MeshFilter>();
 
             foreach (MeshFilter child in renderers)
             {
