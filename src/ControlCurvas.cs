@@ -115,7 +115,7 @@ public class ControlCurvas : uScriptLogic {
    private int local_104_System_Int32 = (int) 5;
    private int local_106_System_Int32 = (int) 5;
    /// <summary>
-   /// Slot of ListaTuneles moved at the next checkpoint; it runs 0 to 3, then back to 0.
+   /// Slot of ListaTuneles moved at the next checkpoint; it runs 0 to 1, then back to 0.
    /// </summary>
    private int local_Index_System_Int32 = (int) 0;
    /// <summary>
@@ -280,9 +280,9 @@ public class ControlCurvas : uScriptLogic {
    private uScriptCon_CompareInt logic_uScriptCon_CompareInt_uScriptCon_CompareInt_65 = new uScriptCon_CompareInt();
    private int logic_uScriptCon_CompareInt_A_65 = (int) 0;
    /// <summary>
-   /// Wrap limit for local_Index; reset to 3 on every call in Relay_In_65.
+   /// Wrap limit for local_Index; reset to 1 on every call in Relay_In_65.
    /// </summary>
-   private int logic_uScriptCon_CompareInt_B_65 = (int) 3;
+   private int logic_uScriptCon_CompareInt_B_65 = (int) 1;
    private bool logic_uScriptCon_CompareInt_GreaterThan_65 = true;
    private bool logic_uScriptCon_CompareInt_GreaterThanOrEqualTo_65 = true;
    private bool logic_uScriptCon_CompareInt_EqualTo_65 = true;
@@ -1907,13 +1907,13 @@ private void UnregisterEventListeners() {
    
    
    /// <summary>
-   /// Wrap rule: once local_Index exceeds 3 it is set back to 0, so AtIndex is called with 0, 1, 2,
-   /// 3, 0, ... B is reset to 3 on every call.
+   /// Wrap rule: once local_Index exceeds 1, the last slot of the two tunnel pieces, it is set back
+   /// to 0, so AtIndex is called with 0, 1, 0, 1, ... B is reset to 1 on every call.
    /// </summary>
    void Relay_In_65()
    {
       /* CompareInt uScriptCon_CompareInt_65 */
-      logic_uScriptCon_CompareInt_B_65 = (int) 3;
+      logic_uScriptCon_CompareInt_B_65 = (int) 1;
       {
          {
             logic_uScriptCon_CompareInt_A_65 = local_Index_System_Int32;
