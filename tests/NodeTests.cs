@@ -3,15 +3,11 @@ using System.IO;
 using System.Linq;
 using UnityEngine;
 using Xunit;
+using static Check;
 
 // The veldaNo nodes, each called as a graph calls it (jobs N1 to N7).
 public class NodeTests
 {
-    static void Near(Vector3 expected, Vector3 actual)
-    {
-        Assert.True((expected - actual).magnitude < 1e-4f, expected + " expected, got " + actual);
-    }
-
     // What the call writes to the console, where uScriptDebug logs.
     static string Logged(Action call)
     {
