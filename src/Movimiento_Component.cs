@@ -1,36 +1,6 @@
-using UnityEngine;
-
 /// <summary>
-/// Runs the Movimiento graph on its GameObject. Awake wakes the graph and then gives it the object,
-/// before OnEnable registers its events; the other Unity calls hand on to the graph.
+/// Runs the Movimiento graph on its GameObject.
 /// </summary>
-public class Movimiento_Component : MonoBehaviour
+public class Movimiento_Component : GraphComponent<Movimiento>
 {
-   public Movimiento ExposedVariables = new Movimiento( );
-   
-   void Awake()
-   {
-      ExposedVariables.Awake();
-      ExposedVariables.SetParent(gameObject);
-   }
-   void Start()
-   {
-      ExposedVariables.Start();
-   }
-   void OnEnable()
-   {
-      ExposedVariables.OnEnable();
-   }
-   void OnDisable()
-   {
-      ExposedVariables.OnDisable();
-   }
-   void Update()
-   {
-      ExposedVariables.Update();
-   }
-   void OnDestroy()
-   {
-      ExposedVariables.OnDestroy();
-   }
 }
