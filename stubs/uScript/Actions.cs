@@ -15,7 +15,8 @@ public class uScriptAct_LoadLevel : uScriptLogic
 
     string m_Requested;
 
-    // The level replaces the scene at the end of the frame; only a kept object sees it loaded.
+    // The level replaces the scene at the end of the frame; only a kept object sees it loaded. The
+    // graphs always ask for the other objects to go and for a blocking load, which is the only kind.
     public void In(string name, bool destroyOtherObjects, bool blockUntilLoaded)
     {
         m_Requested = name;

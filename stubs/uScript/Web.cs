@@ -18,6 +18,7 @@ public abstract class uScriptAct_Download<T> : uScriptLogic
     // What the downloaded bytes make; a failed download makes it from no bytes.
     protected abstract T Make(byte[] data, string url);
 
+    // A plain GET: the graphs pass no form to post.
     public void In(string URL, WWWForm Form, out T Result, out string Error)
     {
         m_URL = URL;
