@@ -42,7 +42,7 @@ namespace Example
                             break;
                     }
                 }
-                catch (Exception e) when (e is FormatException || e is IndexOutOfRangeException || e is ArgumentException)
+                catch (Exception e) when (e is FormatException || e is IndexOutOfRangeException || e is ArgumentException || e is InvalidOperationException)
                 {
                     Console.WriteLine("cannot do \"" + line + "\": " + e.Message);
                 }
