@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Reflection;
 using UnityEngine;
 
@@ -10,9 +11,16 @@ public abstract class GraphComponent<TGraph> : MonoBehaviour where TGraph : uScr
 {
    public TGraph ExposedVariables = new TGraph( );
    
+   // Looked up once for each graph type, since Update hands on every frame.
+   static readonly Dictionary<string, MethodInfo> s_Methods = new Dictionary<string, MethodInfo>();
+   
    void HandOn(string method)
    {
-      typeof(TGraph).GetMethod(method).Invoke(ExposedVariables, BindingFlags.DoNotWrapExceptions, null, null, null);
+      if (!s_Methods.TryGetValue(method, out MethodInfo info))
+      {
+         info = s_Methods[method] = typeof(TGraph).GetMethod(method);
+      }
+      info.Invoke(ExposedVariables, BindingFlags.DoNotWrapExceptions, null, null, null);
    }
    void Awake()
    {

@@ -162,7 +162,7 @@ public class uScriptAct_Rotate : uScriptLogic
         {
             return;
         }
-        float step = Math.Min(Time.deltaTime, m_Loop ? Time.deltaTime : m_Seconds - m_Elapsed);
+        float step = m_Loop ? Time.deltaTime : Math.Min(Time.deltaTime, m_Seconds - m_Elapsed);
         m_Elapsed += step;
         foreach (GameObject target in m_Targets.Where(t => t != null))
         {
