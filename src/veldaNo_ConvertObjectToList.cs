@@ -79,7 +79,7 @@ public class veldaNo_ConvertObjectToList : uScriptLogic {
 				CameraList = (Camera[])Target;
 				ListCount = CameraList.Length;
 			} else
-			if (typeof(Color[]) == Target.GetType()) {
+			if (Target is Color[]) {
 				ColorList = (Color[])Target;
 				ListCount = ColorList.Length;
 			} else
@@ -125,7 +125,7 @@ public class veldaNo_ConvertObjectToList : uScriptLogic {
 			} else {
 				// Arrays of unsupported value types, or values that are not arrays, end here. All
 				// outputs stay empty and ListCount stays 0.
-				uScriptDebug.Log("[Convert Object To List] type of" + Target.GetType() + " not supported in Target.", uScriptDebug.Type.Warning);
+				uScriptDebug.Log("[Convert Object To List] type of" + Target?.GetType() + " not supported in Target.", uScriptDebug.Type.Warning);
 			}
 	}
 }

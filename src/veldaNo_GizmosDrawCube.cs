@@ -105,11 +105,11 @@ public class veldaNo_GizmosDrawCube : uScriptLogic
             {
                b = new Bounds(p0.transform.position, Vector3.zero);
 
-               UnityEngine.Component[] renderers = p0.GetComponentsInChildren<MeshFilter>();
+               UnityEngine.Component[] renderers = p0.GetComponentsInChildren<Renderer>();
 
-               foreach (MeshFilter child in renderers)
+               foreach (Renderer child in renderers)
                {
-                   b.Encapsulate(child.GetComponent<Renderer>().bounds);
+                   b.Encapsulate(child.bounds);
                }
             }
          }

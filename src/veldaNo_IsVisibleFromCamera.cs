@@ -67,17 +67,16 @@ public class veldaNo_IsVisibleFromCamera : uScriptLogic
          } 
          else 
          {
-            // Starts as a zero-size box at the Target's position, so with no child meshes the test
-            // is effectively a point test at that position.
+            // Starts as a zero-size box at the Target's position, so with no child renderers the
+            // test is effectively a point test at that position.
             b = new Bounds(target.transform.position, Vector3.zero);
 
-            // Only children that have a MeshFilter are gathered, and each one must also carry a
-            // Renderer, or the next line throws.
-            UnityEngine.Component[] renderers = target.GetComponentsInChildren<MeshFilter>();
+            // Every Renderer on the children is gathered, whatever kind of renderer it is.
+            UnityEngine.Component[] renderers = target.GetComponentsInChildren<Renderer>();
 
-            foreach (MeshFilter child in renderers)
+            foreach (Renderer child in renderers)
             {
-                b.Encapsulate(child.GetComponent<Renderer>().bounds);
+                b.Encapsulate(child.bounds);
             }
          }
 

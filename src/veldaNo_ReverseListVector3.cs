@@ -24,9 +24,9 @@ public class veldaNo_ReverseListVector3 : uScriptLogic {
 			[FriendlyNameAttribute("Reversed", "The Reversed list.")]
 			out UnityEngine.Vector3[] reversed) {
 
-		// reversed refers to the same array as list, so Array.Reverse changes the input in place.
-		// For example, [a, b, c] becomes [c, b, a] in both.
-		reversed = list;
+		// reversed is a copy of list, so Array.Reverse leaves the input as it was.
+		// For example, [a, b, c] gives [c, b, a] and list stays [a, b, c].
+		reversed = (UnityEngine.Vector3[])list.Clone();
 		Array.Reverse(reversed);
 	}
 }

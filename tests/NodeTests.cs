@@ -310,14 +310,14 @@ public class NodeTests
     }
 
     [Fact]
-    public void Vector3ListIsSetAndReversedInPlace()
+    public void Vector3ListIsSetAndReversedIntoACopy()
     {
         Vector3[] value = { Vector3.right, Vector3.up, Vector3.forward };
         new veldaNo_SetListVector3().In(value, out Vector3[] list);
         new veldaNo_ReverseListVector3().In(list, out Vector3[] reversed);
 
         Assert.Equal(new[] { Vector3.forward, Vector3.up, Vector3.right }, reversed);
-        Assert.Same(value, reversed);
+        Assert.Equal(new[] { Vector3.right, Vector3.up, Vector3.forward }, list);
     }
 
     [Fact]
