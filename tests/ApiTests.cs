@@ -4,7 +4,7 @@ using UnityEngine;
 using Xunit;
 using static Check;
 
-// The API graph on the kept "API" object, across scene starts (job A1).
+// The API graph on the kept "API" object, across scene starts.
 public class ApiTests
 {
     readonly List<string> m_Events = new List<string>();

@@ -8,8 +8,8 @@ using UnityEngine.UI;
 using Xunit;
 using static Check;
 
-// The "more games" panel and the cross-promotion list of the Menu scene (jobs M6 to M8), with the
-// list and images served from this machine.
+// The "more games" panel and the cross-promotion list of the Menu scene, with the list and images
+// served from this machine.
 public sealed class CrossPromotionTests : IDisposable
 {
     readonly LocalServer m_Server = new LocalServer();

@@ -6,7 +6,7 @@ using UnityEngine.UI;
 using Xunit;
 using static Check;
 
-// The UIMenu graph in the example's Menu scene (jobs M1 to M5, M9 and M10).
+// The UIMenu graph in the example's Menu scene.
 public class MenuTests
 {
     readonly List<string> m_Output = new List<string>();

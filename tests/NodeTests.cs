@@ -5,7 +5,7 @@ using UnityEngine;
 using Xunit;
 using static Check;
 
-// The veldaNo nodes, each called as a graph calls it (jobs N1 to N7).
+// The veldaNo nodes, each called as a graph calls it.
 public class NodeTests
 {
     // What the call writes to the console, where uScriptDebug logs.

@@ -4,7 +4,7 @@ using UnityEngine;
 using Xunit;
 using static Check;
 
-// The camera flight and the tunnel of the example's TripCuadrosBN scene (jobs T1 to T3).
+// The camera flight and the tunnel of the example's TripCuadrosBN scene.
 public class TripTests
 {
     readonly Player m_Player = new Player("TripCuadrosBN", line => { });
@@ -33,7 +33,7 @@ public class TripTests
             Assert.InRange(Signed(euler.z), -10.1f, 10.1f);
         }
 
-        Near(new Vector3(0f, 0f, 200f * 200 * 0.02f), camera.position, 0.01f);
+        Near(new Vector3(0f, 0f, 200f * 200 * Player.FrameTime), camera.position, 0.01f);
         Assert.True(rotations[0] != rotations[1] && rotations[1] != rotations[2]);
     }
 
@@ -47,9 +47,9 @@ public class TripTests
         m_Player.Frame();
 
         Assert.Equal(new Vector4(Curves.XAcumulado, Curves.YAcumulado, 0f, 0f), curve.GetVector("_QOffset"));
-        Assert.Equal(Curves.X * 200f / 500f * 0.02f, Curves.XAcumulado - bend, 5);
-        Assert.Equal(200f * 0.02f * 0.001f, curve.GetTextureOffset("_MainTex").x - offset, 5);
-        Assert.Equal(101 * 0.02f / 30f, Named("Musica").GetComponent<AudioSource>().volume, 4);
+        Assert.Equal(Curves.X * 200f / 500f * Player.FrameTime, Curves.XAcumulado - bend, 5);
+        Assert.Equal(200f * Player.FrameTime * 0.001f, curve.GetTextureOffset("_MainTex").x - offset, 5);
+        Assert.Equal(101 * Player.FrameTime / 30f, Named("Musica").GetComponent<AudioSource>().volume, 4);
     }
 
     [Fact]

@@ -4,7 +4,7 @@ using UnityEngine.UI;
 using Xunit;
 using static Check;
 
-// The four scrolling panels of the example's GrowthVision scene (job V1).
+// The four scrolling panels of the example's GrowthVision scene.
 public class VisionTests
 {
     static Rect UvRect(string corner)
