@@ -67,13 +67,11 @@ public class veldaNo_GizmosDrawCircle : uScriptLogic
       // Position may be a GameObject or a Vector3; anything else is logged and the origin is used.
       if( objectPosition is GameObject )
       {
-         GameObject p0 = (GameObject)objectPosition;
-         center = p0.transform.position;
+         center = ((GameObject)objectPosition).transform.position;
       }
       else if ( objectPosition is Vector3 )
       {
-         Vector3 p0 = (Vector3)objectPosition;
-         center = p0;
+         center = (Vector3)objectPosition;
       }
       else
       {
@@ -85,68 +83,67 @@ public class veldaNo_GizmosDrawCircle : uScriptLogic
 
       if( objectRadius is GameObject )
       {
-         GameObject p0 = (GameObject)objectRadius;
+         GameObject radiusObject = (GameObject)objectRadius;
          // For a GameObject radius, the radius is the largest half-extent of its bounds from a
          // Collider or a Renderer, chosen by useCollider.
-         var b = new Bounds();
+         var bounds = new Bounds();
 
          if ( true == useCollider ) 
          {
-            if ( null != p0.GetComponent<Collider>() ) 
+            if ( null != radiusObject.GetComponent<Collider>() ) 
             {
-               b = p0.GetComponent<Collider>().bounds;
+               bounds = radiusObject.GetComponent<Collider>().bounds;
             } 
             else 
             {
                // With no component on the object itself, the box grows from a zero-size box at its
                // position to cover all child parts, so it always includes that position.
-               b = new Bounds(p0.transform.position, Vector3.zero);
+               bounds = new Bounds(radiusObject.transform.position, Vector3.zero);
 
-               UnityEngine.Component[] children = p0.GetComponentsInChildren<Collider>();
+               UnityEngine.Component[] children = radiusObject.GetComponentsInChildren<Collider>();
 
                foreach (Collider child in children)
                {
-                   b.Encapsulate(child.GetComponent<Collider>().bounds);
+                   bounds.Encapsulate(child.GetComponent<Collider>().bounds);
                } 
            }
          } 
          else 
          {
-            if ( null != p0.GetComponent<Renderer>() ) 
+            if ( null != radiusObject.GetComponent<Renderer>() ) 
             {
-               b = p0.GetComponent<Renderer>().bounds;
+               bounds = radiusObject.GetComponent<Renderer>().bounds;
             } 
             else 
             {
-               b = new Bounds(p0.transform.position, Vector3.zero);
+               bounds = new Bounds(radiusObject.transform.position, Vector3.zero);
 
-               UnityEngine.Component[] renderers = p0.GetComponentsInChildren<Renderer>();
+               UnityEngine.Component[] renderers = radiusObject.GetComponentsInChildren<Renderer>();
 
                foreach (Renderer child in renderers)
                {
-                   b.Encapsulate(child.bounds);
+                   bounds.Encapsulate(child.bounds);
                }
             }
          }
 
          // Example: extents (1, 3, 2) give radius 3.
-         radius = b.extents.x;
+         radius = bounds.extents.x;
 
-         radius = Mathf.Max(radius, b.extents.y);
+         radius = Mathf.Max(radius, bounds.extents.y);
 
-         radius = Mathf.Max(radius, b.extents.z);
+         radius = Mathf.Max(radius, bounds.extents.z);
 
          // When the same object feeds both sockets, the circle is centered on its bounds rather
          // than its pivot.
-         if ( (object)objectPosition == (object)objectRadius )
+         if ( objectPosition == objectRadius )
          {
-            center = b.center;
+            center = bounds.center;
          }
       }
       else if ( objectRadius is float )
       {
-         float p1 = (float)objectRadius;
-         radius = p1;
+         radius = (float)objectRadius;
       }
       else
       {

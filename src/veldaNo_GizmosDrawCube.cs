@@ -54,13 +54,11 @@ public class veldaNo_GizmosDrawCube : uScriptLogic
       // Unsupported Position types are logged and the origin is used, so drawing still happens.
       if( position is GameObject )
       {
-         GameObject p0 = (GameObject)position;
-         center = p0.transform.position;
+         center = ((GameObject)position).transform.position;
       }
       else if ( position is Vector3 )
       {
-         Vector3 p0 = (Vector3)position;
-         center = p0;
+         center = (Vector3)position;
       }
       else
       {
@@ -72,63 +70,62 @@ public class veldaNo_GizmosDrawCube : uScriptLogic
 
       if( size is GameObject )
       {
-         GameObject p0 = (GameObject)size;
-         var b = new Bounds();
+         GameObject sizeObject = (GameObject)size;
+         var bounds = new Bounds();
 
          if ( true == useCollider ) 
          {
-            if ( null != p0.GetComponent<Collider>() ) 
+            if ( null != sizeObject.GetComponent<Collider>() ) 
             {
-               b = p0.GetComponent<Collider>().bounds;
+               bounds = sizeObject.GetComponent<Collider>().bounds;
             } 
             else 
             {
                // Starts at a zero-size box at the object's position, so the result also covers the
                // pivot, not only the child parts.
-               b = new Bounds(p0.transform.position, Vector3.zero);
+               bounds = new Bounds(sizeObject.transform.position, Vector3.zero);
 
-               UnityEngine.Component[] children = p0.GetComponentsInChildren<Collider>();
+               UnityEngine.Component[] children = sizeObject.GetComponentsInChildren<Collider>();
 
                foreach (Collider child in children)
                {
-                   b.Encapsulate(child.GetComponent<Collider>().bounds);
+                   bounds.Encapsulate(child.GetComponent<Collider>().bounds);
                } 
            }
          } 
          else 
          {
-            if ( null != p0.GetComponent<Renderer>() ) 
+            if ( null != sizeObject.GetComponent<Renderer>() ) 
             {
-               b = p0.GetComponent<Renderer>().bounds;
+               bounds = sizeObject.GetComponent<Renderer>().bounds;
             } 
             else 
             {
-               b = new Bounds(p0.transform.position, Vector3.zero);
+               bounds = new Bounds(sizeObject.transform.position, Vector3.zero);
 
-               UnityEngine.Component[] renderers = p0.GetComponentsInChildren<Renderer>();
+               UnityEngine.Component[] renderers = sizeObject.GetComponentsInChildren<Renderer>();
 
                foreach (Renderer child in renderers)
                {
-                   b.Encapsulate(child.bounds);
+                   bounds.Encapsulate(child.bounds);
                }
             }
          }
 
          // This is the full size of the axis-aligned box, not half of it, which matches what
          // DrawWireCube and DrawCube take.
-         boundSize = b.size;
+         boundSize = bounds.size;
 
          // When the same object fills both sockets, the cube is centered on the bounds so it wraps
          // the object even when the pivot is off-center.
-         if ( (object)position == (object)size )
+         if ( position == size )
          {
-            center = b.center;
+            center = bounds.center;
          }
       }
       else if ( size is Vector3 )
       {
-         Vector3 p1 = (Vector3)size;
-         boundSize = p1;
+         boundSize = (Vector3)size;
       }
       else
       {

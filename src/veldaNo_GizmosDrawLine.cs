@@ -46,13 +46,11 @@ public class veldaNo_GizmosDrawLine : uScriptLogic
       // a line is still drawn.
       if( objectFrom is GameObject )
       {
-         GameObject p0 = (GameObject)objectFrom;
-         from = p0.transform.position;
+         from = ((GameObject)objectFrom).transform.position;
       }
       else if ( objectFrom is Vector3 )
       {
-         Vector3 p0 = (Vector3)objectFrom;
-         from = p0;
+         from = (Vector3)objectFrom;
       }
       else
       {
@@ -64,13 +62,11 @@ public class veldaNo_GizmosDrawLine : uScriptLogic
 
       if( objectTo is GameObject )
       {
-         GameObject p0 = (GameObject)objectTo;
-         to = p0.transform.position;
+         to = ((GameObject)objectTo).transform.position;
       }
       else if ( objectTo is Vector3 )
       {
-         Vector3 p0 = (Vector3)objectTo;
-         to = p0;
+         to = (Vector3)objectTo;
       }
       else
       {

@@ -47,13 +47,11 @@ public class veldaNo_GizmosDrawRay : uScriptLogic
       // An unsupported From type is logged and the ray starts at the origin.
       if( objectFrom is GameObject )
       {
-         GameObject p0 = (GameObject)objectFrom;
-         from = p0.transform.position;
+         from = ((GameObject)objectFrom).transform.position;
       }
       else if ( objectFrom is Vector3 )
       {
-         Vector3 p0 = (Vector3)objectFrom;
-         from = p0;
+         from = (Vector3)objectFrom;
       }
       else
       {

@@ -55,13 +55,11 @@ public class veldaNo_GizmosDrawSphere : uScriptLogic
 
       if( position is GameObject )
       {
-         GameObject p0 = (GameObject)position;
-         center = p0.transform.position;
+         center = ((GameObject)position).transform.position;
       }
       else if ( position is Vector3 )
       {
-         Vector3 p0 = (Vector3)position;
-         center = p0;
+         center = (Vector3)position;
       }
       else
       {
@@ -73,66 +71,65 @@ public class veldaNo_GizmosDrawSphere : uScriptLogic
 
       if( radius is GameObject )
       {
-         GameObject p0 = (GameObject)radius;
-         var b = new Bounds();
+         GameObject radiusObject = (GameObject)radius;
+         var bounds = new Bounds();
 
          if ( true == useCollider ) 
          {
-            if ( null != p0.GetComponent<Collider>() ) 
+            if ( null != radiusObject.GetComponent<Collider>() ) 
             {
-               b = p0.GetComponent<Collider>().bounds;
+               bounds = radiusObject.GetComponent<Collider>().bounds;
             } 
             else 
             {
                // The box starts as a zero-size box at the object's position, so the result always
                // includes the pivot.
-               b = new Bounds(p0.transform.position, Vector3.zero);
+               bounds = new Bounds(radiusObject.transform.position, Vector3.zero);
 
-               UnityEngine.Component[] children = p0.GetComponentsInChildren<Collider>();
+               UnityEngine.Component[] children = radiusObject.GetComponentsInChildren<Collider>();
 
                foreach (Collider child in children)
                {
-                   b.Encapsulate(child.GetComponent<Collider>().bounds);
+                   bounds.Encapsulate(child.GetComponent<Collider>().bounds);
                } 
            }
          } 
          else 
          {
-            if ( null != p0.GetComponent<Renderer>() ) 
+            if ( null != radiusObject.GetComponent<Renderer>() ) 
             {
-               b = p0.GetComponent<Renderer>().bounds;
+               bounds = radiusObject.GetComponent<Renderer>().bounds;
             } 
             else 
             {
-               b = new Bounds(p0.transform.position, Vector3.zero);
+               bounds = new Bounds(radiusObject.transform.position, Vector3.zero);
 
-               UnityEngine.Component[] renderers = p0.GetComponentsInChildren<Renderer>();
+               UnityEngine.Component[] renderers = radiusObject.GetComponentsInChildren<Renderer>();
 
                foreach (Renderer child in renderers)
                {
-                   b.Encapsulate(child.bounds);
+                   bounds.Encapsulate(child.bounds);
                }
             }
          }
 
          // Example: extents (0.5, 2, 1) give r = 2, a sphere around the box's widest axis, though
          // the box's corners can still stick out.
-         r = b.extents.x;
+         r = bounds.extents.x;
 
-         r = Mathf.Max(r, b.extents.y);
+         r = Mathf.Max(r, bounds.extents.y);
 
-         r = Mathf.Max(r, b.extents.z);
+         r = Mathf.Max(r, bounds.extents.z);
 
          // When the same object fills both sockets, the sphere is centered on its bounds.
-         if ( (object)position == (object)radius )
+         if ( position == radius )
          {
-            center = b.center;
+            center = bounds.center;
          }
       }
       else if ( radius is float )
       {
-         float p1 = (float)radius;
-         r = p1;
+         r = (float)radius;
       }
       else
       {

@@ -58,25 +58,25 @@ public class veldaNo_IsVisibleFromCamera : uScriptLogic
 
       {
          Plane[] planes = GeometryUtility.CalculateFrustumPlanes(camera);
-         var b = new Bounds();
+         var bounds = new Bounds();
 
          if ( null != target.GetComponent<Renderer>() ) 
          {
             // A Renderer on the Target itself wins; child renderers are then ignored.
-            b = target.GetComponent<Renderer>().bounds;
+            bounds = target.GetComponent<Renderer>().bounds;
          } 
          else 
          {
             // Starts as a zero-size box at the Target's position, so with no child renderers the
             // test is effectively a point test at that position.
-            b = new Bounds(target.transform.position, Vector3.zero);
+            bounds = new Bounds(target.transform.position, Vector3.zero);
 
             // Every Renderer on the children is gathered, whatever kind of renderer it is.
             UnityEngine.Component[] renderers = target.GetComponentsInChildren<Renderer>();
 
             foreach (Renderer child in renderers)
             {
-                b.Encapsulate(child.bounds);
+                bounds.Encapsulate(child.bounds);
             }
          }
 
@@ -84,7 +84,7 @@ public class veldaNo_IsVisibleFromCamera : uScriptLogic
 
          // The test is against an axis-aligned box, so a rotated object's box can be larger than
          // the object and report visible early.
-         if (GeometryUtility.TestPlanesAABB(planes, b)) 
+         if (GeometryUtility.TestPlanesAABB(planes, bounds)) 
          {
             m_IsVisible = true;
          }
